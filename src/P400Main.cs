@@ -163,14 +163,6 @@ namespace p400ControlV1._4
 													Frequency.Increment = 5;
 													Label4.Text = "Frequency (mHz)";
 												}
-		                                    }
-		                                    else
-		                                    {
-		                                        MessageCenter.Text = "Device not found";
-		                                    }
-		                                    // This block runs even when the part number was not
-		                                    // recognised; pwmtype then keeps its value from the
-		                                    // previous connect.
 		                                    if (pwmtype == 1)
 		                                    {
 		                                        RangeSet.Enabled = true;
@@ -196,6 +188,11 @@ namespace p400ControlV1._4
 		                                    // selection change is sent to the board until the
 		                                    // identity check has passed.
 		                                    connected = true;
+		                                    }
+		                                    else
+		                                    {
+		                                        MessageCenter.Text = "Device not found";
+		                                    }
 		                                }
 		                                else
 		                                {
