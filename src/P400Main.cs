@@ -33,7 +33,7 @@ namespace p400ControlV1._4
 		private int cmdsrc = 0, dutyres = 0, outact = 0, eei = 0;
 		private bool connected = false;
 		private string s;
-		private int cmdsuccess;
+		internal int cmdsuccess;
 
 //------------------------------------------------------
 // Connect to the device and check part number
