@@ -1,6 +1,10 @@
 namespace p400ControlV1._4
 {
-	public partial class FrmHelp : System.Windows.Forms.Form
+	public partial class FrmHelp
 	{
+		public FrmHelp()
+		{
+			InitializeComponent();
+		}
 	}
 }
