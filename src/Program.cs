@@ -11,7 +11,6 @@ namespace p400ControlV1._4
 		[STAThread]
 		static void Main()
 		{
-			Application.EnableVisualStyles();
 			Application.Run(My.MyProject.Forms.p400Main);
 		}
 	}
