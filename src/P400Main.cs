@@ -145,9 +145,9 @@ namespace p400ControlV1._4
 		                                        cmdbuff[1] = (byte)'*';
 		                                        SendUSBCommand(cmdbuff, Nbytes, RBytes);                                    
 		                                        processdata();
-												// The Frequency limits have to be set after
-												// processdata, which sets RadioButton1 from the
-												// board's unit flag. 80-1000 mHz in steps of 5, or
+												// processdata has set RadioButton1 and the
+												// Frequency limits from the board's unit flag;
+												// these match them: 80-1000 mHz in steps of 5, or
 												// 1-5000 Hz.
 												if (!RadioButton1.Checked)
 												{
@@ -192,6 +192,7 @@ namespace p400ControlV1._4
 		                                    else
 		                                    {
 		                                        MessageCenter.Text = "Device not found";
+		                                        connected = false;
 		                                    }
 		                                }
 		                                else
@@ -364,16 +365,24 @@ namespace p400ControlV1._4
 			{
 			    // A 'Z' at character 14 means the board is in Hz; any other character is treated
 			    // as mHz. MHZ must track RadioButton1 because RadioButton1_Click toggles on MHZ,
-			    // not on Checked.
+			    // not on Checked. The Frequency limits follow the unit before the value is set.
 			    if (Microsoft.VisualBasic.Strings.Mid(s, 14, 1) == "Z")
 			    {
 			        RadioButton1.Checked = false;
 			        MHZ = false;
+			        Frequency.Minimum = 1;
+			        Frequency.Maximum = 5000;
+			        Frequency.Increment = 1;
+			        Label4.Text = "Frequency (Hz)";
 			    }
 			    else
 			    {
 			        RadioButton1.Checked = true;
 			        MHZ = true;
+			        Frequency.Minimum = 80;
+			        Frequency.Maximum = 1000;
+			        Frequency.Increment = 5;
+			        Label4.Text = "Frequency (mHz)";
 			    }
 			    // Strings.Mid is 1-based: the Q* reply carries the frequency digits at characters
 			    // 15-19 and the unit flag at 14. Val stops at the first non-numeric character, so
@@ -927,7 +936,7 @@ namespace p400ControlV1._4
 		{
         byte[] cmdbuff = new byte[8];
         // The range is only sent when the analog input is selected. Index 0 (USB) fills no digits,
-        // so the frame is sent with zero bytes at positions 2-5.
+        // so nothing is sent for it.
         if (ExternalEnableInput.SelectedIndex == 1)
         {
             RBytes = 1;
@@ -966,7 +975,7 @@ namespace p400ControlV1._4
                 cmdbuff[4] = (byte)'0';
                 cmdbuff[5] = (byte)'0';
             }
-            if (connected)
+            if (connected && RangeSet.SelectedIndex > 0)
             {
                 SendUSBCommand(cmdbuff, Nbytes, RBytes);
                 if (cmdsuccess == 0)

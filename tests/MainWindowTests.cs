@@ -73,6 +73,13 @@ namespace p400ControlV1._4.Tests
 				ReadBack(main);
 				Assert.Equal(1000m, main.Frequency.Value);
 				Assert.Equal(50m, main.Duty.Value);
+				// A board set to 2000 Hz, read while the window shows mHz, brings back Hz and its limits.
+				main.Frequency.Value = 2000;
+				main.SetFrequencyButton.PerformClick();
+				main.RadioButton1.PerformClick();
+				Assert.Equal(2000m, ReadBack(main).Frequency.Value);
+				Assert.Equal(5000m, main.Frequency.Maximum);
+				Assert.Equal("Frequency (Hz)", main.Label4.Text);
 			});
 		}
 
