@@ -145,24 +145,6 @@ namespace p400ControlV1._4
 		                                        cmdbuff[1] = (byte)'*';
 		                                        SendUSBCommand(cmdbuff, Nbytes, RBytes);                                    
 		                                        processdata();
-												// processdata has set RadioButton1 and the
-												// Frequency limits from the board's unit flag;
-												// these match them: 80-1000 mHz in steps of 5, or
-												// 1-5000 Hz.
-												if (!RadioButton1.Checked)
-												{
-													Frequency.Minimum = 1;
-													Frequency.Maximum = 5000;
-													Frequency.Increment = 1;
-													Label4.Text = "Frequency (Hz)";
-												}
-												else
-												{
-													Frequency.Minimum = 80;
-													Frequency.Maximum = 1000;
-													Frequency.Increment = 5;
-													Label4.Text = "Frequency (mHz)";
-												}
 		                                    if (pwmtype == 1)
 		                                    {
 		                                        RangeSet.Enabled = true;
