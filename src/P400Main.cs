@@ -221,7 +221,7 @@ namespace p400ControlV1._4
 //----------------------------------------------------------------
 		private void AboutGALLENEXToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-		    p400ControlV1._4.My.MyProject.Forms.AboutBox1.Show();
+		    My.MyProject.Forms.AboutBox1.Show();
 		}
 //------------------------------------------------------ -------
 // Save current configuration to eeprom
@@ -348,7 +348,7 @@ namespace p400ControlV1._4
 			    // A 'Z' at character 14 means the board is in Hz; any other character is treated
 			    // as mHz. MHZ must track RadioButton1 because RadioButton1_Click toggles on MHZ,
 			    // not on Checked. The Frequency limits follow the unit before the value is set.
-			    if (Microsoft.VisualBasic.Strings.Mid(s, 14, 1) == "Z")
+			    if (Strings.Mid(s, 14, 1) == "Z")
 			    {
 			        RadioButton1.Checked = false;
 			        MHZ = false;
@@ -370,11 +370,11 @@ namespace p400ControlV1._4
 			    // 15-19 and the unit flag at 14. Val stops at the first non-numeric character, so
 			    // a short or garbled field gives 0, and assigning a value outside
 			    // Frequency.Minimum/Maximum throws.
-			    Frequency.Value = (decimal)(Microsoft.VisualBasic.Conversion.Val(Microsoft.VisualBasic.Strings.Mid(s, 15, 5)));
+			    Frequency.Value = (decimal)(Conversion.Val(Strings.Mid(s, 15, 5)));
 			    // The board reports duty on a 0-5000 scale; e.g. 2500 * 100 / 5000 = 50.0 %.
 			    // SetDutyButton_Click applies the inverse scaling when sending.
-			    Duty.Value = (decimal)(Microsoft.VisualBasic.Conversion.Val(Microsoft.VisualBasic.Strings.Mid(s, 21, 5)) * 100.0 / 5000.0);
-			    if (Microsoft.VisualBasic.Conversion.Val((object)(Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(Microsoft.VisualBasic.Strings.Mid(s, 27, 1)) == 0d)) != 0)
+			    Duty.Value = (decimal)(Conversion.Val(Strings.Mid(s, 21, 5)) * 100.0 / 5000.0);
+			    if (Conversion.Val((object)(Conversions.ToDouble(Strings.Mid(s, 27, 1)) == 0d)) != 0)
 			    {
 			        CommandSource.SelectedIndex = 0;
 			    }
@@ -382,7 +382,7 @@ namespace p400ControlV1._4
 			    {
 			        CommandSource.SelectedIndex = 1;
 			    }
-			    if (Microsoft.VisualBasic.Conversion.Val(Microsoft.VisualBasic.Strings.Mid(s, 29, 1)) == 0)
+			    if (Conversion.Val(Strings.Mid(s, 29, 1)) == 0)
 			    {
 			        OutputSelect.SelectedIndex = 0;
 			    }
@@ -392,11 +392,11 @@ namespace p400ControlV1._4
 			    }
 			    // Characters 31-35 hold the duty resolution step: 2 maps to "0.2%", 5 to "0.5%",
 			    // and anything else falls back to "1%".
-			    if (Microsoft.VisualBasic.Conversion.Val(Microsoft.VisualBasic.Strings.Mid(s, 31, 5)) == 2)
+			    if (Conversion.Val(Strings.Mid(s, 31, 5)) == 2)
 			    {
 			        DutyResolution.SelectedIndex = 2;
 			    }
-			    else if (Microsoft.VisualBasic.Conversion.Val(Microsoft.VisualBasic.Strings.Mid(s, 31, 5)) == 5)
+			    else if (Conversion.Val(Strings.Mid(s, 31, 5)) == 5)
 			    {
 			        DutyResolution.SelectedIndex = 1;
 			    }
@@ -406,7 +406,7 @@ namespace p400ControlV1._4
 			    }
 			    // On a PWMC400A this value is overwritten when get400aData runs after the RD*
 			    // reply.
-			    if (Microsoft.VisualBasic.Conversion.Val(Microsoft.VisualBasic.Strings.Mid(s, 37, 1)) == 0)
+			    if (Conversion.Val(Strings.Mid(s, 37, 1)) == 0)
 			    {
 			        ExternalEnableInput.SelectedIndex = 0;
 			    }
@@ -615,7 +615,7 @@ namespace p400ControlV1._4
 		}
 		private void CycleStripMenuItem1_Click(object sender, EventArgs e)
 		{
-		    p400ControlV1._4.My.MyProject.Forms.Cycle.Show();
+		    My.MyProject.Forms.Cycle.Show();
 		}
 		/// <summary>
 		/// RE0* turns the analog range off on a PWMC400A. Its result is not checked, and the
@@ -641,7 +641,7 @@ namespace p400ControlV1._4
 		}
 		private void CommandStripMenuItem1_Click(object sender, EventArgs e)
 		{
-		    p400ControlV1._4.My.MyProject.Forms.USBTerm.Show();
+		    My.MyProject.Forms.USBTerm.Show();
 		}
 		/// <summary>
 		/// Order matters: X0* first, then RE1* to enable the range, then RD* to read back which
@@ -688,20 +688,20 @@ namespace p400ControlV1._4
                 if (cmdsuccess == 0)
                 {
                     RangeSet.Enabled = true;
-                    var a = Microsoft.VisualBasic.Conversion.Val(Microsoft.VisualBasic.Strings.Mid(s, 9, 5)).ToString();
-                    if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(a, "100", false) == 0)
+                    var a = Conversion.Val(Strings.Mid(s, 9, 5)).ToString();
+                    if (Operators.CompareString(a, "100", false) == 0)
                     {
                         RangeSet.SelectedIndex = 1;
                     }
-                    else if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(a, "500", false) == 0)
+                    else if (Operators.CompareString(a, "500", false) == 0)
                     {
                         RangeSet.SelectedIndex = 2;
                     }
-                    else if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(a, "1000", false) == 0)
+                    else if (Operators.CompareString(a, "1000", false) == 0)
                     {
                         RangeSet.SelectedIndex = 3;
                     }
-                    else if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(a, "5000", false) == 0)
+                    else if (Operators.CompareString(a, "5000", false) == 0)
                     {
                         RangeSet.SelectedIndex = 4;
                     }
@@ -884,7 +884,7 @@ namespace p400ControlV1._4
 		}
 		private void ViewHelpToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-		    p400ControlV1._4.My.MyProject.Forms.FrmHelp.Show();
+		    My.MyProject.Forms.FrmHelp.Show();
 		}
 		/// <summary>
 		/// The toggle keys off MHZ rather than Checked, because an AutoCheck radio button is
@@ -1002,7 +1002,7 @@ namespace p400ControlV1._4
 		}
 		private void RampStripMenuItem1_Click(object sender, EventArgs e)
 		{
-		    p400ControlV1._4.My.MyProject.Forms.Ramp.Show();
+		    My.MyProject.Forms.Ramp.Show();
 		}
 	}
 }
