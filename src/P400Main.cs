@@ -374,7 +374,7 @@ namespace p400ControlV1._4
 			    // The board reports duty on a 0-5000 scale; e.g. 2500 * 100 / 5000 = 50.0 %.
 			    // SetDutyButton_Click applies the inverse scaling when sending.
 			    Duty.Value = (decimal)(Conversion.Val(Strings.Mid(s, 21, 5)) * 100.0 / 5000.0);
-			    if (Conversion.Val((object)(Conversions.ToDouble(Strings.Mid(s, 27, 1)) == 0d)) != 0)
+			    if (Conversions.ToDouble(Strings.Mid(s, 27, 1)) == 0d)
 			    {
 			        CommandSource.SelectedIndex = 0;
 			    }
