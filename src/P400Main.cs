@@ -437,7 +437,7 @@ namespace p400ControlV1._4
 			{
 			    // Character 6 of the RD* reply is the analog-input flag; "0" forces RangeSet back
 			    // to the USB entry.
-			    if (Operators.CompareString(Strings.Mid(s, 6, 1), "0", false) == 0)
+			    if (Strings.Mid(s, 6, 1) == "0")
 			    {
 			        ExternalEnableInput.SelectedIndex = 0;
 			        RangeSet.SelectedIndex = 0;
@@ -445,19 +445,19 @@ namespace p400ControlV1._4
 			    else
 			    {
 			        ExternalEnableInput.SelectedIndex = 1;
-			        if (Operators.CompareString(a, "100", false) == 0)
+			        if (a == "100")
 			        {
 			            RangeSet.SelectedIndex = 1;
 			        }
-			        else if (Operators.CompareString(a, "500", false) == 0)
+			        else if (a == "500")
 			        {
 			            RangeSet.SelectedIndex = 2;
 			        }
-			        else if (Operators.CompareString(a, "1000", false) == 0)
+			        else if (a == "1000")
 			        {
 			            RangeSet.SelectedIndex = 3;
 			        }
-			        else if (Operators.CompareString(a, "5000", false) == 0)
+			        else if (a == "5000")
 			        {
 			            RangeSet.SelectedIndex = 4;
 			        }
@@ -689,19 +689,19 @@ namespace p400ControlV1._4
                 {
                     RangeSet.Enabled = true;
                     var a = Conversion.Val(Strings.Mid(s, 9, 5)).ToString();
-                    if (Operators.CompareString(a, "100", false) == 0)
+                    if (a == "100")
                     {
                         RangeSet.SelectedIndex = 1;
                     }
-                    else if (Operators.CompareString(a, "500", false) == 0)
+                    else if (a == "500")
                     {
                         RangeSet.SelectedIndex = 2;
                     }
-                    else if (Operators.CompareString(a, "1000", false) == 0)
+                    else if (a == "1000")
                     {
                         RangeSet.SelectedIndex = 3;
                     }
-                    else if (Operators.CompareString(a, "5000", false) == 0)
+                    else if (a == "5000")
                     {
                         RangeSet.SelectedIndex = 4;
                     }
