@@ -352,20 +352,13 @@ namespace p400ControlV1._4
 			    {
 			        RadioButton1.Checked = false;
 			        MHZ = false;
-			        Frequency.Minimum = 1;
-			        Frequency.Maximum = 5000;
-			        Frequency.Increment = 1;
-			        Label4.Text = "Frequency (Hz)";
 			    }
 			    else
 			    {
 			        RadioButton1.Checked = true;
 			        MHZ = true;
-			        Frequency.Minimum = 80;
-			        Frequency.Maximum = 1000;
-			        Frequency.Increment = 5;
-			        Label4.Text = "Frequency (mHz)";
 			    }
+			    SetFrequencyLimits();
 			    // Strings.Mid is 1-based: the Q* reply carries the frequency digits at characters
 			    // 15-19 and the unit flag at 14. Val stops at the first non-numeric character, so
 			    // a short or garbled field gives 0, and assigning a value outside
@@ -897,21 +890,36 @@ namespace p400ControlV1._4
 			{
 				RadioButton1.Checked = false;
         		MHZ = false;
-				Frequency.Minimum = 1;
-				Frequency.Maximum = 5000;
-				Frequency.Increment = 1;
+				SetFrequencyLimits();
 				Frequency.Value = 1;
-				Label4.Text = "Frequency (Hz)";			
 			}
 			else
 			{
 				RadioButton1.Checked = true;
 				MHZ = true;
+				SetFrequencyLimits();
+				Frequency.Value = 1000;
+			}
+		}
+//------------------------------------------------------------------
+// Frequency limits and label for the unit MHZ selects:
+// 80-1000 mHz in steps of 5, or 1-5000 Hz
+//------------------------------------------------------------------
+		private void SetFrequencyLimits()
+		{
+			if (MHZ)
+			{
 				Frequency.Minimum = 80;
 				Frequency.Maximum = 1000;
 				Frequency.Increment = 5;
-				Frequency.Value = 1000;
 				Label4.Text = "Frequency (mHz)";
+			}
+			else
+			{
+				Frequency.Minimum = 1;
+				Frequency.Maximum = 5000;
+				Frequency.Increment = 1;
+				Label4.Text = "Frequency (Hz)";
 			}
 		}
 		private void RangeSet_SelectionChangeCommitted(object sender, EventArgs e)
